@@ -1,9 +1,10 @@
-using System = global::System;
 
 #nullable enable
 
 namespace Torvovex.MarkupApi.Client
 {
+    using System = global::System;
+
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.3.0.0 (NJsonSchema v11.2.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface IMarkupRateModelClient : IMosMarkupApiClient
     {

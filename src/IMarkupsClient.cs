@@ -1,10 +1,11 @@
-using System = global::System;
 using System.Collections.Generic;
 
 #nullable enable
 
 namespace Torvovex.MarkupApi.Client
 {
+    using System = global::System;
+
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.3.0.0 (NJsonSchema v11.2.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface IMarkupsClient : IMosMarkupApiClient
     {
