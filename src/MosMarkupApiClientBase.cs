@@ -7,7 +7,7 @@ namespace Torvovex.MarkupApi.Client;
 
 /// <summary>
 /// The sending, reading and error mapping that every typed client of the markup service shares.
-/// Paths are relative to the HttpClient's BaseAddress, which AddMarkupApiClients sets.
+/// Paths are appended to the HttpClient's BaseAddress, its own path included, which AddMarkupApiClients sets.
 /// </summary>
 public abstract class MosMarkupApiClientBase
 {
@@ -27,7 +27,7 @@ public abstract class MosMarkupApiClientBase
     /// <summary>Sends the request and answers the body of a success; throws MosMarkupApiException on any other status.</summary>
     protected async Task<string> SendAsync(HttpMethod method, string path, object body, CancellationToken cancellationToken)
     {
-        using var request = new HttpRequestMessage(method, path);
+        using var request = new HttpRequestMessage(method, _httpClient.BaseAddress.AbsoluteUri.TrimEnd('/') + "/" + path);
         request.Headers.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
         if (body != null)
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Torvovex.MarkupApi.Client.Tests;
 
-/// <summary>What AddMarkupApiClients' HttpClient does, against a tiny server that answers 5xx and gzip.</summary>
+/// <summary>What AddMarkupApiClients' HttpClient does, against a tiny server that answers 5xx, gzip and under a path.</summary>
 public sealed class TransportTests : IAsyncLifetime
 {
     private const string PriceGroups = """{"data":[{"id":1,"name":"Budget"}]}""";
@@ -27,6 +27,7 @@ public sealed class TransportTests : IAsyncLifetime
             await using var gzip = new GZipStream(context.Response.Body, CompressionLevel.Fastest);
             await gzip.WriteAsync(Encoding.UTF8.GetBytes("""{"data":[{"id":1,"name":"1-3 nights","createdDate":"2026-01-01T00:00:00Z"}]}"""));
         });
+        _server.MapGet("markup/api/time-to-check-ins", () => Results.Content("""{"data":[{"id":1,"name":"Early booking","createdDate":"2026-01-01T00:00:00Z"}]}""", "application/json"));
         await _server.StartAsync();
         _provider = new ServiceCollection().AddMarkupApiClients(_server.Urls.Single()).BuildServiceProvider();
     }
@@ -61,5 +62,15 @@ public sealed class TransportTests : IAsyncLifetime
         var stays = await _provider.GetRequiredService<IMarkupLengthOfStaysClient>().GetLengthOfStaysAsync();
 
         Assert.Equal("1-3 nights", Assert.Single(stays.Data).Name);
+    }
+
+    [Fact]
+    public async Task BaseUrlPathIsKept()
+    {
+        using var provider = new ServiceCollection().AddMarkupApiClients(_server.Urls.Single() + "/markup").BuildServiceProvider();
+
+        var times = await provider.GetRequiredService<IMarkupTimeToCheckInsClient>().GetTimeToCheckInsAsync();
+
+        Assert.Equal("Early booking", Assert.Single(times.Data).Name);
     }
 }
