@@ -59,7 +59,7 @@ namespace Torvovex.MarkupApi.Client
 			builder.Append(this.Id);
 			builder.Append(", ");
 			builder.Append("Name = ");
-			builder.Append((object)this.Name);
+			builder.Append(this.Name);
 			builder.Append(", ");
 			builder.Append("MinNights = ");
 			builder.Append(this.MinNights);
@@ -132,7 +132,7 @@ namespace Torvovex.MarkupApi.Client
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
 			builder.Append("Data = ");
-			builder.Append((object)this.Data);
+			builder.Append(this.Data);
 			
 			return true;
 		}
@@ -184,7 +184,7 @@ namespace Torvovex.MarkupApi.Client
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
 			builder.Append("Data = ");
-			builder.Append((object)this.Data);
+			builder.Append(this.Data);
 			
 			return true;
 		}

@@ -30,7 +30,7 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		public override global::System.String ToString()
+		public override string ToString()
 		{
 			var sb = new global::System.Text.StringBuilder();
 			sb.Append("MarkupsListGetModelResponse");
@@ -42,11 +42,11 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		protected virtual global::System.Boolean PrintMembers(global::System.Text.StringBuilder builder)
+		protected virtual bool PrintMembers(global::System.Text.StringBuilder builder)
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			builder.Append("Data = ");
-			builder.Append((object)Data);
+			builder.Append(Data);
 			return true;
 		}
 
@@ -186,7 +186,7 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		public override global::System.String ToString()
+		public override string ToString()
 		{
 			var sb = new global::System.Text.StringBuilder();
 			sb.Append("PriceGroupGetModel");
@@ -198,21 +198,21 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		protected virtual global::System.Boolean PrintMembers(global::System.Text.StringBuilder builder)
+		protected virtual bool PrintMembers(global::System.Text.StringBuilder builder)
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			builder.Append("Id = ");
-			builder.Append((object)Id);
+			builder.Append(Id);
 			builder.Append(", Name = ");
-			builder.Append((object)Name);
+			builder.Append(Name);
 			builder.Append(", MinAverageNightPrice = ");
-			builder.Append((object?)MinAverageNightPrice);
+			builder.Append(MinAverageNightPrice);
 			builder.Append(", MaxAverageNightPrice = ");
-			builder.Append((object?)MaxAverageNightPrice);
+			builder.Append(MaxAverageNightPrice);
 			builder.Append(", CreatedDate = ");
-			builder.Append((object)CreatedDate);
+			builder.Append(CreatedDate);
 			builder.Append(", ModifiedDate = ");
-			builder.Append((object?)ModifiedDate);
+			builder.Append(ModifiedDate);
 			return true;
 		}
 
@@ -287,7 +287,7 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		public override global::System.String ToString()
+		public override string ToString()
 		{
 			var sb = new global::System.Text.StringBuilder();
 			sb.Append("PriceGroupGetModelIEnumerableResponse");
@@ -299,11 +299,11 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		protected virtual global::System.Boolean PrintMembers(global::System.Text.StringBuilder builder)
+		protected virtual bool PrintMembers(global::System.Text.StringBuilder builder)
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			builder.Append("Data = ");
-			builder.Append((object)Data);
+			builder.Append(Data);
 			return true;
 		}
 
@@ -369,7 +369,7 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		public override global::System.String ToString()
+		public override string ToString()
 		{
 			var sb = new global::System.Text.StringBuilder();
 			sb.Append("PriceGroupGetModelResponse");
@@ -381,11 +381,11 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		protected virtual global::System.Boolean PrintMembers(global::System.Text.StringBuilder builder)
+		protected virtual bool PrintMembers(global::System.Text.StringBuilder builder)
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			builder.Append("Data = ");
-			builder.Append((object)Data);
+			builder.Append(Data);
 			return true;
 		}
 
@@ -525,7 +525,7 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		public override global::System.String ToString()
+		public override string ToString()
 		{
 			var sb = new global::System.Text.StringBuilder();
 			sb.Append("ProblemDetails");
@@ -537,21 +537,21 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		protected virtual global::System.Boolean PrintMembers(global::System.Text.StringBuilder builder)
+		protected virtual bool PrintMembers(global::System.Text.StringBuilder builder)
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			builder.Append("Type = ");
-			builder.Append((object?)Type);
+			builder.Append(Type);
 			builder.Append(", Title = ");
-			builder.Append((object?)Title);
+			builder.Append(Title);
 			builder.Append(", Status = ");
-			builder.Append((object?)Status);
+			builder.Append(Status);
 			builder.Append(", Detail = ");
-			builder.Append((object?)Detail);
+			builder.Append(Detail);
 			builder.Append(", Instance = ");
-			builder.Append((object?)Instance);
+			builder.Append(Instance);
 			builder.Append(", AdditionalProperties = ");
-			builder.Append((object?)AdditionalProperties);
+			builder.Append(AdditionalProperties);
 			return true;
 		}
 
@@ -641,7 +641,7 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		public override global::System.String ToString()
+		public override string ToString()
 		{
 			var sb = new global::System.Text.StringBuilder();
 			sb.Append("ProblemDetailsErrorDto");
@@ -653,13 +653,13 @@ namespace Torvovex.MarkupApi.Client
 		}
 
 		/// <inheritdoc />
-		protected virtual global::System.Boolean PrintMembers(global::System.Text.StringBuilder builder)
+		protected virtual bool PrintMembers(global::System.Text.StringBuilder builder)
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			builder.Append("Message = ");
-			builder.Append((object?)Message);
+			builder.Append(Message);
 			builder.Append(", Details = ");
-			builder.Append((object)Details);
+			builder.Append(Details);
 			return true;
 		}
 
