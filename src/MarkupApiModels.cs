@@ -74,7 +74,7 @@ namespace Torvovex.MarkupApi.Client
         public System.Nullable<bool> Active { get; set; }
 
         [Newtonsoft.Json.JsonPropertyAttribute("modifiedBy", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long ModifiedBy { get; set; }
     }
 

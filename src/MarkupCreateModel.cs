@@ -40,7 +40,7 @@ namespace Torvovex.MarkupApi.Client {
         public string ProductsInfo { get; set; }
     
         [Newtonsoft.Json.JsonPropertyAttribute("brandId", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long BrandId { get; set; }
     
         [Newtonsoft.Json.JsonPropertyAttribute("supplierCodes", Required = Newtonsoft.Json.Required.Always)]
@@ -52,7 +52,7 @@ namespace Torvovex.MarkupApi.Client {
         public string Name { get; set; }
 
         [Newtonsoft.Json.JsonPropertyAttribute("productTypeId", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long ProductTypeId { get; set; }
 
         [Newtonsoft.Json.JsonPropertyAttribute("productCodes", Required = Newtonsoft.Json.Required.Always)]
@@ -60,7 +60,7 @@ namespace Torvovex.MarkupApi.Client {
         public System.Collections.Generic.ICollection<string> ProductCodes { get; set; } = new System.Collections.ObjectModel.Collection<string>();
     
         [Newtonsoft.Json.JsonPropertyAttribute("marketingMediumId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public System.Nullable<long> MarketingMediumId { get; set; }
     
         [Newtonsoft.Json.JsonPropertyAttribute("currency", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
@@ -71,7 +71,7 @@ namespace Torvovex.MarkupApi.Client {
         public string DeviceType { get; set; }
 
         [Newtonsoft.Json.JsonPropertyAttribute("createdBy", Required = Newtonsoft.Json.Required.Always)]
-        [System.ComponentModel.DataAnnotations.Range(1, 9.2233720368547758E+18)]
+        [System.ComponentModel.DataAnnotations.Range(1, long.MaxValue)]
         public long CreatedBy { get; set; }
     }
 }
