@@ -9,7 +9,7 @@ namespace Torvovex.MarkupApi.Client
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.3.0.0 (NJsonSchema v11.2.0.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface IMarkupsClient : IMosMarkupApiClient
     {
-        /// <param name="id">maruupId</param>
+        /// <param name="id">markupId</param>
         /// <param name="includeProductCodes">includeProductCodes</param>
         /// <param name="maxProductCodesCount">maxProductCodesCount</param>
         /// <param name="includeProductsInfo">includeProductsInfo</param>

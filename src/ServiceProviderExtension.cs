@@ -1,9 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
 using Polly;
 using Polly.Extensions.Http;
-using System.Reflection;
 using System.Net;
-using System.Net.Http.Headers;
 using Polly.Contrib.WaitAndRetry;
 
 namespace Torvovex.MarkupApi.Client;
